@@ -31,7 +31,7 @@ public class LevelManger : MonoBehaviour
         levelIndex = int.Parse(MadLevelManager.MadLevel.arguments);
         Levels[levelIndex].SetActive(true);
         // Yaw is fixed at 180 degrees; the spawn point's own rotation is ignored.
-        police = (GameObject)Instantiate(Players[CarIndex], PlayerCarPosition[levelIndex].position, Quaternion.Euler(0, 180, 0));
+        police = Instantiate(Players[CarIndex], PlayerCarPosition[levelIndex].position, Quaternion.Euler(0, 180, 0));
         camera.SetPlayerCar(police);
     }
 
